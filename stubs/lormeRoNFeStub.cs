@@ -69,7 +69,7 @@ namespace lormero.Stubs {
 
         static string Envelope(Action<XmlWriter> body) {
             var text = new StringWriter();
-            using (var w = XmlWriter.Create(text)) {
+            using (var w = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true })) {
                 w.WriteStartElement("soap", "Envelope", Soap);
                 w.WriteStartElement("soap", "Body", Soap);
                 body(w);
