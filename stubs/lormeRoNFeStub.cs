@@ -97,15 +97,15 @@ namespace lormero.Stubs {
                     return Guarda(empresa, true, Param(p, "ChaveAcesso"), Param(p, "xml"), Param(p, "xmlResposta")).Chave;
                 case "CancelarNotaFiscalEletronicaNaoAssinada":
                     nota = Busca(empresa, Int(p, "NumeroNFe"), false, Int(p, "serie"));
-                    return Cancela(nota, Param(p, "justificativa").Length >= 15);
+                    return Param(p, "justificativa").Length >= 15 && Cancela(nota);
                 case "CancelarNotaFiscalEletronicaAssinada":
                     nota = Busca(empresa, Int(p, "NumeroNF"), false, Int(p, "serie"));
-                    if (!Cancela(nota, true)) return false;
+                    if (!Cancela(nota)) return false;
                     nota.XmlResposta = Param(p, "xml");
                     return true;
                 case "CarregaCancelamentoEntrada":
                     nota = notas.FirstOrDefault(n => n.Entrada && n.Chave == Param(p, "chave"));
-                    return Cancela(nota, true) ? nota.Chave : "";
+                    return Cancela(nota) ? nota.Chave : "";
                 case "RetornoSituacaoNF":
                     nota = Busca(empresa, Int(p, "numeroNF"), Param(p, "NFEntrada") == "true", Int(p, "Serie"));
                     return nota == null ? "" : nota.Situacao;
@@ -116,10 +116,10 @@ namespace lormero.Stubs {
                     nota = Busca(empresa, Int(p, "numeroNF"), Param(p, "NFEntrada") == "true", Int(p, "Serie"));
                     return nota == null ? "" : nota.Chave;
                 case "ConsultaNFeXML":
-                    nota = notas.FirstOrDefault(n => n.Chave == Param(p, "chave"));
+                    nota = PorChave(Param(p, "chave"));
                     return nota == null ? "" : nota.Xml;
                 case "ConsultaAutorizacaoNFeXML":
-                    nota = notas.FirstOrDefault(n => n.Chave == Param(p, "chave"));
+                    nota = PorChave(Param(p, "chave"));
                     return nota == null ? "" : nota.XmlResposta ?? "";
                 case "ConsultaNFeSefaz":
                     return Status(Param(p, "chave"));
@@ -155,14 +155,18 @@ namespace lormero.Stubs {
             return notas.FirstOrDefault(n => n.Empresa == empresa && n.Numero == numero && n.Entrada == entrada && (serie == null || n.Serie == serie));
         }
 
-        static bool Cancela(Nota nota, bool permitido) {
-            if (nota == null || nota.Situacao == "Cancelada" || !permitido) return false;
+        static Nota PorChave(string chave) {
+            return notas.FirstOrDefault(n => n.Chave == chave);
+        }
+
+        static bool Cancela(Nota nota) {
+            if (nota == null || nota.Situacao == "Cancelada") return false;
             nota.Situacao = "Cancelada";
             return true;
         }
 
         static int Status(string chave) {
-            var nota = notas.FirstOrDefault(n => n.Chave == chave);
+            var nota = PorChave(chave);
             return nota == null ? 217 : nota.Situacao == "Cancelada" ? 101 : 100;
         }
 
